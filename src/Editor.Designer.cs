@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Drawing;
-using RedJ.Properties;
 
 namespace RedJ
 {
@@ -727,6 +726,7 @@ namespace RedJ
             codeTextBox.TextChanged += codeTextBox_TextChanged;
             codeTextBox.KeyPress += codeTextBox_KeyPress;
             codeTextBox.KeyUp += codeTextBox_KeyUp;
+            codeTextBox.Click += codeTextBox_Click;
             // 
             // contextMenuStrip
             // 

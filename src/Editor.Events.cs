@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using RedJ.Properties;
 
 namespace RedJ
 {
@@ -109,7 +108,7 @@ namespace RedJ
             }
         }
 
-        private void codeTextBox_Click(object sender, KeyPressEventArgs e)
+        private void codeTextBox_Click(object sender, EventArgs e)
         {
             RefreshLineCount();
         }
@@ -261,7 +260,7 @@ namespace RedJ
 
         private void neuerProzessToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            RedJUtil.StartProcess("redj.exe", "");
+            RedJUtil.StartProcess("RedJ.exe", "");
         }
 
         private void anwendungsPfadÖffnenToolStripMenuItem_Click(object sender, EventArgs e)
@@ -465,7 +464,7 @@ namespace RedJ
 
         private void getterUndSetterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            InsertLines(GetterSetterMaker.MakeGetterSetter().Split(Environment.NewLine));
+            InsertLines(GetterSetterMaker.MakeGetterSetter().Split(new[] { Environment.NewLine }, StringSplitOptions.None));
         }
 
         private void toStringMethodeToolStripMenuItem_Click(object sender, EventArgs e)
@@ -586,7 +585,7 @@ namespace RedJ
 
         private void javaDokumentationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            RedJUtil.StartProcess("https://docs.oracle.com/en/java/", openAsURL: true);
+            RedJUtil.StartProcess("https://docs.oracle.com/en/java/", useShellExecute: true);
         }
 
         private void aboutUndCreditsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -597,7 +596,7 @@ namespace RedJ
 
         private void homepageToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            RedJUtil.StartProcess("https://www.homepage.example/", openAsURL: true);
+            RedJUtil.StartProcess("https://www.homepage.example/", useShellExecute: true);
         }
 
         #endregion

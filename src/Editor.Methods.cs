@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using RedJ.Properties;
 using static RedJ.RedJUtil;
 
 namespace RedJ
@@ -165,7 +164,10 @@ namespace RedJ
             var dataObj = Clipboard.GetDataObject();
             Clipboard.SetText(text);
             codeTextBox.Paste();
-            Clipboard.SetDataObject(dataObj);
+            if (dataObj != null)
+            {
+                Clipboard.SetDataObject(dataObj);
+            }
         }
 
         private void InsertLines(string[] lines, int selectionStartOffset = 0, int lineOffset = 0, int selectionLength = 0)

@@ -66,7 +66,6 @@ namespace RedJ
 			FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
 			folderBrowserDialog.RootFolder = Environment.SpecialFolder.LocalApplicationData;
 			folderBrowserDialog.Description = "Installationsverzeichnis Ändern";
-			folderBrowserDialog.UseDescriptionForTitle = true;
 			if (folderBrowserDialog.ShowDialog() != System.Windows.Forms.DialogResult.Cancel)
 			{
 				if (Directory.Exists(folderBrowserDialog.SelectedPath))

@@ -51,7 +51,7 @@ namespace RedJ
                 fontStyle |= FontStyle.Strikeout;
             }
 
-            return new Font(fontFamilyName, sizeInPt, fontStyle, GraphicsUnit.World);
+            return new Font(fontFamilyName, sizeInPt, fontStyle, GraphicsUnit.Point);
         }
     }
 }

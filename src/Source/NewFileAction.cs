@@ -1,0 +1,18 @@
+namespace RedJ
+{
+    internal enum NewFileAction
+    {
+        Exit,
+        NoFile,
+        NewFile,
+        OpenFile
+    }
+
+    internal enum TypeOfJavaFile
+    {
+        Empty,
+        Class,
+        Enum,
+        Interface
+    }
+}

@@ -1,0 +1,29 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RedJ
+{
+    public class TextDialog
+    {
+        public static DialogResult Show(string text, string title = "")
+        {
+            using Form form = new Form
+            {
+                Text = title,
+                ClientSize = new Size(600, 300),
+                StartPosition = FormStartPosition.CenterParent
+            };
+            form.Controls.Add(new TextBox
+            {
+                Text = text,
+                ReadOnly = true,
+                Multiline = true,
+                ScrollBars = ScrollBars.Both,
+                WordWrap = false,
+                Dock = DockStyle.Fill,
+                Font = new Font(FontFamily.GenericMonospace, 10F)
+            });
+            return form.ShowDialog();
+        }
+    }
+}
