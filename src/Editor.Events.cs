@@ -227,7 +227,7 @@ namespace RedJ
 
         private void speichernToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!System.IO.File.Exists(currentFile))
+            if (currentFile == null)
             {
                 speichernUnterToolStripMenuItem.PerformClick();
             }

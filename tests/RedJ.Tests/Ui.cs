@@ -49,16 +49,25 @@ namespace RedJ.Tests
         {
             var timer = new Timer { Interval = 100 };
             int ticks = 0;
+            Form seen = null, answered = null;
             timer.Tick += (s, e) =>
             {
-                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Text == title && x.Visible);
-                if (f != null || ++ticks > 100)
+                if (answered != null || ticks++ > 100)
                 {
-                    timer.Dispose();
-                    if (f != null)
+                    // ticks go on until the dialog is gone: Mono's dialog loop ends only on a message
+                    if (answered == null || !answered.Visible || ticks++ > 200)
                     {
-                        act(f);
+                        timer.Dispose();
                     }
+                    return;
+                }
+
+                Form f = seen;
+                seen = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Text == title && x.Visible);
+                if (f != null && f == seen)
+                {
+                    answered = f;
+                    act(f);
                 }
             };
             timer.Start();
