@@ -45,7 +45,7 @@ namespace RedJ.Tests
         public static RichTextBox Box(Editor e) => Get<RichTextBox>(e, "codeTextBox");
 
         /// <summary>Acts on the next form titled so once it is open; gives up after ten seconds.</summary>
-        public static void Answer(string title, Action<Form> act)
+        public static Timer Answer(string title, Action<Form> act)
         {
             var timer = new Timer { Interval = 100 };
             int ticks = 0;
@@ -71,9 +71,10 @@ namespace RedJ.Tests
                 }
             };
             timer.Start();
+            return timer;
         }
 
-        public static void Answer(string title, DialogResult result) => Answer(title, f => f.DialogResult = result);
+        public static Timer Answer(string title, DialogResult result) => Answer(title, f => f.DialogResult = result);
 
         /// <summary>Answers a message box and keeps its text for the test.</summary>
         public static Func<string> AnswerMsg(string title, DialogResult result = DialogResult.OK)
@@ -88,7 +89,7 @@ namespace RedJ.Tests
         }
 
         /// <summary>Types the path into Mono's file dialog and accepts it.</summary>
-        public static void AnswerFile(string title, string path) => Answer(title, f =>
+        public static Timer AnswerFile(string title, string path) => Answer(title, f =>
         {
             f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
             f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
