@@ -13,6 +13,7 @@ namespace RedJ.Tests
         {
             Editor editor = Ui.Start();
             RichTextBox box = Ui.Box(editor);
+            Clipboard.Clear(); // a new user's clipboard is empty
             foreach (char c in "([{\"'")
             {
                 box.Text = "";
