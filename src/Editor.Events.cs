@@ -469,7 +469,7 @@ namespace RedJ
 
         private void toStringMethodeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            InsertLines(new[] { "public String toString()", "{", "\treturn super.toString();", "}" }, 19, 1, 18);
+            InsertLines(new[] { "public String toString()", "{", "\treturn super.toString();", "}" }, 19, 1, 16);
         }
 
         #endregion

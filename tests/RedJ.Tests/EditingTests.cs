@@ -92,10 +92,10 @@ namespace RedJ.Tests
         }
 
         [Theory]
-        [InlineData("mainMethodeToolStripMenuItem", "\tpublic static void main(String[] args)\n\t{\n\t\t\n\t}")]
-        [InlineData("konstruktorToolStripMenuItem", "\tpublic Auto()\n\t{\n\t\t\n\t}")]
-        [InlineData("toStringMethodeToolStripMenuItem", "\tpublic String toString()\n\t{\n\t\treturn super.toString();\n\t}")]
-        public void EinfügenInsertsTheSnippetIndentedToTheLine(string item, string expected)
+        [InlineData("mainMethodeToolStripMenuItem", "\tpublic static void main(String[] args)\n\t{\n\t\t\n\t}", "")]
+        [InlineData("konstruktorToolStripMenuItem", "\tpublic Auto()\n\t{\n\t\t\n\t}", "")]
+        [InlineData("toStringMethodeToolStripMenuItem", "\tpublic String toString()\n\t{\n\t\treturn super.toString();\n\t}", "super.toString()")]
+        public void EinfügenInsertsTheSnippetIndentedToTheLine(string item, string expected, string selected)
         {
             string file = Path.Combine(Ui.TempDir(), "Auto.java");
             File.WriteAllText(file, "\t");
@@ -107,6 +107,7 @@ namespace RedJ.Tests
             Ui.Click(editor, item);
 
             Assert.Equal(expected, box.Text);
+            Assert.Equal(selected, box.SelectedText);
         }
 
         [Fact]

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -6,6 +8,69 @@ namespace RedJ.Tests
 {
     public class HelpTests
     {
+        private static readonly string[] Menus = { "&Datei", "&Java", "&Bearbeiten", "&Einfügen", "&Ansicht", "&Optionen", "&Hilfe" };
+
+        /// <summary>Answers every message box until disposed, "Tutorial" with <paramref name="tour"/>, and keeps their titles in order.</summary>
+        private static Timer AnswerAll(DialogResult tour, List<string> titles)
+        {
+            var timer = new Timer { Interval = 100 };
+            Form seen = null;
+            timer.Tick += (s, e) =>
+            {
+                Form f = seen;
+                seen = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.GetType().Name == "MessageBoxForm");
+                if (f != null && f == seen && f.DialogResult == DialogResult.None)
+                {
+                    titles.Add(f.Text);
+                    f.DialogResult = f.Text == "Tutorial" ? tour : DialogResult.OK;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void TutorialAnzeigenShowsTheSevenMenusOnlyWhenAnsweredYes()
+        {
+            Editor editor = Ui.Start();
+            var titles = new List<string>();
+            using (AnswerAll(DialogResult.Yes, titles))
+            {
+                Ui.Click(editor, "tutorialAnzeigenToolStripMenuItem");
+            }
+            Assert.Equal(new[] { "Tutorial" }.Concat(Menus), titles);
+
+            titles.Clear();
+            using (AnswerAll(DialogResult.No, titles))
+            {
+                Ui.Click(editor, "tutorialAnzeigenToolStripMenuItem");
+            }
+            Assert.Equal(new[] { "Tutorial" }, titles);
+        }
+
+        [Fact]
+        public void ShowTutorialFileOffersTheTourOnceAtTheFirstStart()
+        {
+            string marker = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "show_tutorial");
+            File.WriteAllText(marker, "");
+            var titles = new List<string>();
+            try
+            {
+                using (AnswerAll(DialogResult.Yes, titles))
+                {
+                    Ui.Start();
+                    Assert.False(File.Exists(marker));
+                    Ui.Start();
+                }
+            }
+            finally
+            {
+                File.Delete(marker); // a failing start must not leave the offer to the other tests
+            }
+
+            Assert.Equal(new[] { "Tutorial" }.Concat(Menus), titles);
+        }
+
         [Fact]
         public void HilfsmenüListsTheHelpFileAndOpensItInTheViewer()
         {

@@ -46,6 +46,29 @@ namespace RedJ.Tests
         }
 
         [Fact]
+        public void DateipfadAndAnwendungspfadÖffnenSelectTheFileInTheExplorer()
+        {
+            string file = Path.Combine(programFolder, "A.java"), args = Path.Combine(programFolder, "args");
+            File.WriteAllText(file, "");
+            File.WriteAllText(Path.Combine(programFolder, "explorer.exe"), $"#!/bin/sh\nprintf '%s|' \"$@\" > {args}.part\nmv {args}.part {args}\n");
+            Process.Start("chmod", $"+x {programFolder}/explorer.exe").WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", programFolder + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Editor editor = Ui.Start();
+            Ui.Call(editor, "LoadFile", file);
+
+            foreach (var (item, selected) in new[] { ("aktuellenDateipfadÖffnenToolStripMenuItem", file), ("anwendungsPfadÖffnenToolStripMenuItem", Application.ExecutablePath) })
+            {
+                File.Delete(args);
+                Ui.Click(editor, item);
+                for (int i = 0; i < 100 && !File.Exists(args); i++)
+                {
+                    Thread.Sleep(100);
+                }
+                Assert.Equal($"/select,|{selected}|", File.ReadAllText(args));
+            }
+        }
+
+        [Fact]
         public void InstallierenCopiesTheProgramAndDeinstallierenRemovesIt()
         {
             Environment.CurrentDirectory = programFolder;
