@@ -20,7 +20,7 @@ namespace RedJ
                     speichernToolStripMenuItem.PerformClick();
                 }
 
-                e.Cancel = r == DialogResult.Cancel;
+                e.Cancel = r == DialogResult.Cancel || (r == DialogResult.Yes && !saved);
             }
 
             if (!e.Cancel)
@@ -86,7 +86,7 @@ namespace RedJ
                 DoSyntaxHightlighting(true);
             }
 
-            if (automatischesSpeichernToolStripMenuItem.Checked)
+            if (automatischesSpeichernToolStripMenuItem.Checked && currentFile != null)
             {
                 speichernToolStripMenuItem.PerformClick();
             }
@@ -101,7 +101,7 @@ namespace RedJ
 
             if (tabZeichenEinfügenToolStripMenuItem.Checked && e.KeyCode == Keys.Enter && codeTextBox.SelectionStart != 0)
             {
-                for (int i = codeTextBox.Lines[codeTextBox.GetLineFromCharIndex(codeTextBox.SelectionStart - 1)].Count(ch => ch == '\t'); i > 0; i--)
+                for (int i = codeTextBox.Lines[codeTextBox.Text.Substring(0, codeTextBox.SelectionStart - 1).Count(ch => ch == '\n')].TakeWhile(ch => ch == '\t').Count(); i > 0; i--)
                 {
                     InsertText("\t");
                 }
@@ -292,6 +292,7 @@ namespace RedJ
                     return;
                 }
 
+                System.IO.File.Delete(System.IO.Path.ChangeExtension(currentFile, ".class"));
                 ProcessManager pm = new ProcessManager();
                 pm.StartProcess("javac.exe", $"\"{currentFile}\"");
 

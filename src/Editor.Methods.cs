@@ -15,7 +15,7 @@ namespace RedJ
 
         private void LoadFile(string file)
         {
-            currentFile = file;
+            currentFile = null;
 
             Text = "RedJ";
 
@@ -27,6 +27,7 @@ namespace RedJ
                 Text += " - " + System.IO.Path.GetFileName(file);
             }
 
+            currentFile = file;
             saved = true;
         }
 
@@ -81,7 +82,7 @@ namespace RedJ
                     autoWordSelectToolStripMenuItem.Checked = AutoWordSelection;
                 }
 
-                if (cfg.KeyExists("ZoomFactor") && int.TryParse(cfg.Read("ZoomFactor"), out int ZoomFactor))
+                if (cfg.KeyExists("ZoomFactor") && float.TryParse(cfg.Read("ZoomFactor"), out float ZoomFactor))
                 {
                     codeTextBox.ZoomFactor = ZoomFactor;
                 }
@@ -182,7 +183,7 @@ namespace RedJ
             if (lines.Length > 1)
             {
                 string indent = "";
-                for (int i = codeTextBox.Lines[codeTextBox.GetLineFromCharIndex(codeTextBox.SelectionStart)].Count(ch => ch == '\t'); i > 0; i--)
+                for (int i = codeTextBox.Lines[codeTextBox.Text.Substring(0, codeTextBox.SelectionStart).Count(ch => ch == '\n')].TakeWhile(ch => ch == '\t').Count(); i > 0; i--)
                 {
                     indent += "\t";
                 }
@@ -203,7 +204,7 @@ namespace RedJ
         {
             List<int> sel = new();
             int start = codeTextBox.SelectionStart;
-            int end = codeTextBox.SelectionLength + start;
+            int end = Math.Max(codeTextBox.SelectedText.Length - 1, 0) + start;
             int startLine = codeTextBox.GetLineFromCharIndex(start);
             int endLine = codeTextBox.GetLineFromCharIndex(end);
 
@@ -283,8 +284,8 @@ namespace RedJ
                     int start;
                     int end;
 
-                    start = codeTextBox.GetFirstCharIndexFromLine(line);
-                    end = start + codeTextBox.Lines[line].Length;
+                    start = codeTextBox.Text.Substring(0, codeTextBox.GetFirstCharIndexFromLine(line)).LastIndexOf('\n') + 1;
+                    end = (codeTextBox.Text + "\n").IndexOf('\n', start);
 
                     SyntaxHighlight(start, end);
                 }
@@ -302,7 +303,7 @@ namespace RedJ
             {new System.Text.RegularExpressions.Regex(@"\b(int|long|float|double|byte|char|boolean|short|class|enum|interface|void|package)\b"), System.Drawing.Color.Red},
             {new System.Text.RegularExpressions.Regex(@"\b(import|if|else|do|while|for|try|catch|finally|break|return|switch|throw|case|continue|instanceof|synchronized)\b"), System.Drawing.Color.Purple},
             {new System.Text.RegularExpressions.Regex("\".+?\"|\"\"|\'.+?\'|\'\'"), System.Drawing.Color.Orange},
-            {new System.Text.RegularExpressions.Regex(@"(\/\/.+?$|\/\*.+?\*\/|\/\/)"), System.Drawing.Color.Green},
+            {new System.Text.RegularExpressions.Regex(@"(\/\/.+?$|\/\*.+?\*\/|\/\/)", System.Text.RegularExpressions.RegexOptions.Multiline), System.Drawing.Color.Green},
         };
 
         private void SyntaxHighlight(int start, int end)

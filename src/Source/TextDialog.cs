@@ -7,6 +7,7 @@ namespace RedJ
     {
         public static DialogResult Show(string text, string title = "")
         {
+            using Font font = new Font(FontFamily.GenericMonospace, 10F);
             using Form form = new Form
             {
                 Text = title,
@@ -21,7 +22,7 @@ namespace RedJ
                 ScrollBars = ScrollBars.Both,
                 WordWrap = false,
                 Dock = DockStyle.Fill,
-                Font = new Font(FontFamily.GenericMonospace, 10F)
+                Font = font
             });
             return form.ShowDialog();
         }

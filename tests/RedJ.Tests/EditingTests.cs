@@ -36,13 +36,21 @@ namespace RedJ.Tests
         [Fact]
         public void EnterOnAnIndentedLineIndentsTheNextLine()
         {
-            RichTextBox box = Ui.Box(Ui.Start());
+            Editor editor = Ui.Start();
+            RichTextBox box = Ui.Box(editor);
             box.Text = "\t\tint x;\n";
             box.SelectionStart = box.TextLength;
 
             Ui.Call(box, "OnKeyUp", new KeyEventArgs(Keys.Enter));
 
             Assert.Equal("\t\tint x;\n\t\t", box.Text);
+
+            Ui.Click(editor, "wordWrapToolStripMenuItem");
+            string wrapped = "\t\tint x; // " + new string('x', 300) + "\n";
+            box.Text = wrapped;
+            box.SelectionStart = box.TextLength;
+            Ui.Call(box, "OnKeyUp", new KeyEventArgs(Keys.Enter));
+            Assert.Equal(wrapped + "\t\t", box.Text);
         }
 
         [Fact]
@@ -60,14 +68,14 @@ namespace RedJ.Tests
         }
 
         [Theory]
-        [InlineData("einzugVergrößernToolStripMenuItem", "einzugVerkleinernToolStripMenuItem", "\ta\n\tb\n\tc")]
-        [InlineData("kommentierenToolStripMenuItem", "kommentarEntfernenToolStripMenuItem", "//a\n//b\n//c")]
+        [InlineData("einzugVergrößernToolStripMenuItem", "einzugVerkleinernToolStripMenuItem", "\ta\n\tb\nc")]
+        [InlineData("kommentierenToolStripMenuItem", "kommentarEntfernenToolStripMenuItem", "//a\n//b\nc")]
         public void IndentAndCommentWorkOnEverySelectedLine(string add, string remove, string expected)
         {
             Editor editor = Ui.Start();
             RichTextBox box = Ui.Box(editor);
             box.Text = "a\nb\nc";
-            box.SelectAll();
+            box.Select(0, 4); // the whole lines a and b
 
             Ui.Click(editor, add);
             Assert.Equal(expected, box.Text);
@@ -118,6 +126,15 @@ namespace RedJ.Tests
             box.Text = "int x;";
             box.Select(0, 3);
             Assert.Equal(Color.Red.ToArgb(), box.SelectionColor.ToArgb());
+
+            Ui.Click(editor, "wordWrapToolStripMenuItem");
+            box.Text = "// " + new string('x', 300) + "\nint x";
+            box.SelectionStart = box.TextLength;
+            box.SelectedText = ";";
+            box.Select(box.TextLength - 6, 3);
+            Assert.Equal(Color.Red.ToArgb(), box.SelectionColor.ToArgb());
+            Ui.Click(editor, "wordWrapToolStripMenuItem");
+            box.Text = "int x;";
 
             Ui.Click(editor, "allesAuswählenToolStripMenuItem");
             Assert.Equal(6, box.SelectionLength);
@@ -176,8 +193,15 @@ namespace RedJ.Tests
             string file = Path.Combine(dir, "A.java"), other = Path.Combine(dir, "B.java");
             File.WriteAllText(file, "");
             Editor editor = Ui.Start();
-            Ui.Call(editor, "LoadFile", file);
             RichTextBox box = Ui.Box(editor);
+            Ui.Click(editor, "automatischesSpeichernToolStripMenuItem");
+            bool asked = false;
+            using (Ui.Answer("Datei Speichern Unter", f => { asked = true; f.DialogResult = DialogResult.Cancel; }))
+            {
+                box.Text = "x"; // no file yet: nothing to save, no dialog
+            }
+            Assert.False(asked);
+            Ui.Call(editor, "LoadFile", file);
 
             box.Text = "class A {}";
             Ui.Click(editor, "speichernToolStripMenuItem");
@@ -187,14 +211,14 @@ namespace RedJ.Tests
             Ui.Click(editor, "speichernUnterToolStripMenuItem");
             Assert.Equal("class A {}", File.ReadAllText(other));
 
-            Ui.Click(editor, "automatischesSpeichernToolStripMenuItem");
             box.Text = "class B {}";
             Assert.Equal("class B {}", File.ReadAllText(other));
 
-            box.Text = "";
             Ui.AnswerFile("Datei Öffnen", file);
             Ui.Click(editor, "dateiÖffnenToolStripMenuItem");
             Assert.Equal("class A {}", box.Text);
+            Assert.Equal("class A {}", File.ReadAllText(file));
+            Assert.Equal("class B {}", File.ReadAllText(other));
             Assert.Equal("RedJ - A.java", editor.Text);
         }
 
@@ -208,6 +232,11 @@ namespace RedJ.Tests
             editor.Close();
 
             Assert.StartsWith("Möchtest du die Datei speichern?", asked());
+            Assert.True(editor.Visible);
+
+            Ui.Answer("Beenden", DialogResult.Yes);
+            Ui.Answer("Datei Speichern Unter", DialogResult.Cancel);
+            editor.Close();
             Assert.True(editor.Visible);
         }
 

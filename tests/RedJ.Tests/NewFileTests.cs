@@ -69,15 +69,17 @@ namespace RedJ.Tests
         public void DateiÖffnenInTheDialogLoadsAnExistingFile()
         {
             string file = Path.Combine(Ui.TempDir(), "Da.java");
-            File.WriteAllText(file, "class Da {}");
+            File.WriteAllText(file, "// Da\nclass Da {}");
             Editor editor = Ui.Start(f =>
             {
                 Ui.AnswerFile("Datei Öffnen", file);
                 Ui.Click(f, "dateiÖffnenButton");
             });
 
-            Assert.Equal("class Da {}", Ui.Box(editor).Text);
+            Assert.Equal("// Da\nclass Da {}", Ui.Box(editor).Text);
             Assert.Equal("RedJ - Da.java", editor.Text);
+            Ui.Box(editor).Select(3, 2);
+            Assert.Equal(System.Drawing.Color.Green.ToArgb(), Ui.Box(editor).SelectionColor.ToArgb());
         }
 
         [Fact]
