@@ -14,6 +14,8 @@ namespace RedJ
 
 		private bool moreOptionsShown;
 
+		private bool installed;
+
 		private IContainer components = null;
 
 		private CheckBox dateienErsetzenCheckBox;
@@ -98,11 +100,13 @@ namespace RedJ
 				{
 					Process.Start(dir + "\\RedJ.exe");
 				}
+				installed = true;
 				Application.Exit();
 			}
 			catch
 			{
 				Msg.Err("Installation fehlgeschlagen.", "Fehler", MessageBoxButtons.OK);
+				dir = installationspfadTextBox.Text;
 				progressBar.Value = 0;
 			}
 		}
@@ -166,7 +170,11 @@ namespace RedJ
 
 		protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
 		{
-			if (Msg.Ask("Möchten Sie die Installation abbrechen?", "Installation Abbrechen", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+			if (installed)
+			{
+				e.Cancel = false;
+			}
+			else if (Msg.Ask("Möchten Sie die Installation abbrechen?", "Installation Abbrechen", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
 			{
 				Application.Exit();
 			}

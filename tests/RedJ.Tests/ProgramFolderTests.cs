@@ -78,14 +78,23 @@ namespace RedJ.Tests
             }
             var installer = new Installer();
             installer.Show();
-            foreach (string box in new[] { "startmenüVerknüpfungCheckBox", "desktopVerknüpfungCheckBox", "programmAusführenCheckBox" })
+            foreach (string box in new[] { "startmenüVerknüpfungCheckBox", "desktopVerknüpfungCheckBox" })
             {
                 Ui.Get<CheckBox>(installer, box).Checked = false;
             }
 
-            var done = Ui.AnswerMsg("Erfolg");
-            Ui.Answer("Installation Abbrechen", DialogResult.No);
+            // the copied RedJ.exe is no program: starting it after the copy fails, and the user tries again without it
+            Ui.AnswerMsg("Erfolg");
+            var failed = Ui.AnswerMsg("Fehler");
             Ui.Click(installer, "button2");
+            Assert.Equal("Installation fehlgeschlagen.", failed());
+            Ui.Get<CheckBox>(installer, "programmAusführenCheckBox").Checked = false;
+
+            var done = Ui.AnswerMsg("Erfolg");
+            using (Ui.Answer("Installation Abbrechen", DialogResult.No))
+            {
+                Ui.Click(installer, "button2");
+            }
 
             string installed = Path.Combine(dataFolder, "RedJ");
             string record = Path.Combine(dataFolder, "redj_installation_directory.txt");
@@ -93,6 +102,8 @@ namespace RedJ.Tests
             Assert.Equal(new[] { "RedJ.exe", "redj.ini" }, Directory.GetFiles(installed).Select(Path.GetFileName).OrderBy(n => n));
             Assert.Equal(dataFolder + "\\RedJ", File.ReadAllText(record));
 
+            installer = new Installer();
+            installer.Show();
             Ui.Click(installer, "moreOptionsButton");
             Ui.Answer("Deinstallieren", DialogResult.Yes);
             var removed = Ui.AnswerMsg("Erfolg");
