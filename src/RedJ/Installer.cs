@@ -26,13 +26,13 @@ namespace RedJ
 
 		private CheckBox startmenüVerknüpfungCheckBox;
 
-		private Label label3;
+		private Label fortschrittLabel;
 
 		private ProgressBar progressBar;
 
-		private Button button3;
+		private Button abbrechenButton;
 
-		private Button button2;
+		private Button installierenButton;
 
 		private Button installationspfadÄndernButton;
 
@@ -81,7 +81,7 @@ namespace RedJ
 			}
 		}
 
-		private void button2_Click(object sender, EventArgs e)
+		private void installierenButton_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -116,8 +116,7 @@ namespace RedJ
 			try
 			{
 				IWshRuntimeLibrary.WshShell shell = (IWshRuntimeLibrary.WshShell)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("72C24DD5-D70A-438B-8A42-98424B88AFB8")));
-				string target2 = target;
-				var shortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(target2);
+				var shortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(target);
 				shortcut.Description = "RedJ";
 				shortcut.TargetPath = source;
 				shortcut.Save();
@@ -138,7 +137,7 @@ namespace RedJ
 			{
 				if (fileInfo.Name != "_install")
 				{
-					label3.Text = "Kopiere Datei: " + fileInfo.Name;
+					fortschrittLabel.Text = "Kopiere Datei: " + fileInfo.Name;
 					if (File.Exists(dir + "\\" + fileInfo.Name))
 					{
 						if (!dateienErsetzenCheckBox.Checked)
@@ -160,10 +159,10 @@ namespace RedJ
 					progressBar.PerformStep();
 				}
 			}
-			label3.Text = "";
+			fortschrittLabel.Text = "";
 		}
 
-		private void button3_Click(object sender, EventArgs e)
+		private void abbrechenButton_Click(object sender, EventArgs e)
 		{
 			Close();
 		}
@@ -228,7 +227,7 @@ namespace RedJ
 			}
 		}
 
-		private void button5_Click(object sender, EventArgs e)
+		private void problemeButton_Click(object sender, EventArgs e)
 		{
 			MessageBox.Show("Haben Sie Probleme mit der Installation?" + Environment.NewLine + "Versuchen Sie folgende Schritte:" + Environment.NewLine + Environment.NewLine + "• Wählen Sie ein anderes Installationsverzeichniss." + Environment.NewLine + "• Entfernen Sie alle abgehakten Kästchen." + Environment.NewLine + "• Brechen Sie die Installation ab und starten Sie sie neu." + Environment.NewLine + "• Laden Sie den Installer erneut herunter." + Environment.NewLine + "• Melden Sie das Problem unter reports.example/report", "Probleme bei der Installation beheben.");
 		}
@@ -249,10 +248,10 @@ namespace RedJ
 			programmAusführenCheckBox = new CheckBox();
 			desktopVerknüpfungCheckBox = new CheckBox();
 			startmenüVerknüpfungCheckBox = new CheckBox();
-			label3 = new Label();
+			fortschrittLabel = new Label();
 			progressBar = new ProgressBar();
-			button3 = new Button();
-			button2 = new Button();
+			abbrechenButton = new Button();
+			installierenButton = new Button();
 			installationspfadÄndernButton = new Button();
 			installationspfadTextBox = new TextBox();
 			installationspfadLabel = new Label();
@@ -300,31 +299,31 @@ namespace RedJ
 			startmenüVerknüpfungCheckBox.TabIndex = 8;
 			startmenüVerknüpfungCheckBox.Text = "&Startmenü-Verknüpfung erstellen";
 			startmenüVerknüpfungCheckBox.UseVisualStyleBackColor = true;
-			label3.AutoSize = true;
-			label3.Location = new System.Drawing.Point(12, 323);
-			label3.Name = "label3";
-			label3.Size = new System.Drawing.Size(0, 20);
-			label3.TabIndex = 20;
+			fortschrittLabel.AutoSize = true;
+			fortschrittLabel.Location = new System.Drawing.Point(12, 323);
+			fortschrittLabel.Name = "fortschrittLabel";
+			fortschrittLabel.Size = new System.Drawing.Size(0, 20);
+			fortschrittLabel.TabIndex = 20;
 			progressBar.Location = new System.Drawing.Point(12, 291);
 			progressBar.Name = "progressBar";
 			progressBar.Size = new System.Drawing.Size(528, 29);
 			progressBar.Step = 1;
 			progressBar.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
 			progressBar.TabIndex = 21;
-			button3.Location = new System.Drawing.Point(446, 420);
-			button3.Name = "button3";
-			button3.Size = new System.Drawing.Size(94, 29);
-			button3.TabIndex = 1;
-			button3.Text = "&Abbrechen";
-			button3.UseVisualStyleBackColor = true;
-			button3.Click += new EventHandler(button3_Click);
-			button2.Location = new System.Drawing.Point(12, 420);
-			button2.Name = "button2";
-			button2.Size = new System.Drawing.Size(94, 29);
-			button2.TabIndex = 0;
-			button2.Text = "&Installieren";
-			button2.UseVisualStyleBackColor = true;
-			button2.Click += new EventHandler(button2_Click);
+			abbrechenButton.Location = new System.Drawing.Point(446, 420);
+			abbrechenButton.Name = "abbrechenButton";
+			abbrechenButton.Size = new System.Drawing.Size(94, 29);
+			abbrechenButton.TabIndex = 1;
+			abbrechenButton.Text = "&Abbrechen";
+			abbrechenButton.UseVisualStyleBackColor = true;
+			abbrechenButton.Click += new EventHandler(abbrechenButton_Click);
+			installierenButton.Location = new System.Drawing.Point(12, 420);
+			installierenButton.Name = "installierenButton";
+			installierenButton.Size = new System.Drawing.Size(94, 29);
+			installierenButton.TabIndex = 0;
+			installierenButton.Text = "&Installieren";
+			installierenButton.UseVisualStyleBackColor = true;
+			installierenButton.Click += new EventHandler(installierenButton_Click);
 			installationspfadÄndernButton.Location = new System.Drawing.Point(475, 154);
 			installationspfadÄndernButton.Name = "installationspfadÄndernButton";
 			installationspfadÄndernButton.Size = new System.Drawing.Size(65, 27);
@@ -389,7 +388,7 @@ namespace RedJ
 			problemeButton.Text = "&Probleme?";
 			problemeButton.UseVisualStyleBackColor = true;
 			problemeButton.Visible = false;
-			problemeButton.Click += new EventHandler(button5_Click);
+			problemeButton.Click += new EventHandler(problemeButton_Click);
 			base.AutoScaleDimensions = new System.Drawing.SizeF(8.0f, 20.0f);
 			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			base.ClientSize = new System.Drawing.Size(558, 463);
@@ -401,10 +400,10 @@ namespace RedJ
 			base.Controls.Add(programmAusführenCheckBox);
 			base.Controls.Add(desktopVerknüpfungCheckBox);
 			base.Controls.Add(startmenüVerknüpfungCheckBox);
-			base.Controls.Add(label3);
+			base.Controls.Add(fortschrittLabel);
 			base.Controls.Add(progressBar);
-			base.Controls.Add(button3);
-			base.Controls.Add(button2);
+			base.Controls.Add(abbrechenButton);
+			base.Controls.Add(installierenButton);
 			base.Controls.Add(installationspfadÄndernButton);
 			base.Controls.Add(installationspfadTextBox);
 			base.Controls.Add(installationspfadLabel);

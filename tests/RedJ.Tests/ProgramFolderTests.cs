@@ -86,14 +86,14 @@ namespace RedJ.Tests
             // the copied RedJ.exe is no program: starting it after the copy fails, and the user tries again without it
             Ui.AnswerMsg("Erfolg");
             var failed = Ui.AnswerMsg("Fehler");
-            Ui.Click(installer, "button2");
+            Ui.Click(installer, "installierenButton");
             Assert.Equal("Installation fehlgeschlagen.", failed());
             Ui.Get<CheckBox>(installer, "programmAusführenCheckBox").Checked = false;
 
             var done = Ui.AnswerMsg("Erfolg");
             using (Ui.Answer("Installation Abbrechen", DialogResult.No))
             {
-                Ui.Click(installer, "button2");
+                Ui.Click(installer, "installierenButton");
             }
 
             string installed = Path.Combine(dataFolder, "RedJ");
@@ -124,7 +124,7 @@ namespace RedJ.Tests
             Assert.All(new[] { "redjTestenButton", "deinstallierenButton", "problemeButton" }, b => Assert.True(Ui.Get<Button>(installer, b).Visible));
 
             var asked = Ui.AnswerMsg("Installation Abbrechen", DialogResult.No);
-            Ui.Click(installer, "button3");
+            Ui.Click(installer, "abbrechenButton");
 
             Assert.Equal("Möchten Sie die Installation abbrechen?", asked());
             Assert.True(installer.Visible);
