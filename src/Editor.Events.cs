@@ -68,16 +68,16 @@ namespace RedJ
                 if (undoPosition < undoStack.Count - 1)
                 {
                     undoStack.RemoveRange(undoPosition + 1, undoStack.Count - undoPosition - 1);
-                    undoStack1.RemoveRange(undoPosition + 1, undoStack1.Count - undoPosition - 1);
+                    undoSelectionStack.RemoveRange(undoPosition + 1, undoSelectionStack.Count - undoPosition - 1);
                 }
                 if (undoStack.Count >= maxUndoStackSize)
                 {
                     undoStack.RemoveAt(0);
-                    undoStack1.RemoveAt(0);
+                    undoSelectionStack.RemoveAt(0);
                 }
 
                 undoStack.Add(codeTextBox.Text);
-                undoStack1.Add(codeTextBox.SelectionStart);
+                undoSelectionStack.Add(codeTextBox.SelectionStart);
                 undoPosition = undoStack.Count - 1;
             }
 
@@ -338,7 +338,7 @@ namespace RedJ
                 doUndo = false;
                 undoPosition--;
                 codeTextBox.Text = undoStack[undoPosition];
-                codeTextBox.SelectionStart = undoStack1[undoPosition];
+                codeTextBox.SelectionStart = undoSelectionStack[undoPosition];
                 DoSyntaxHightlighting(false);
                 doUndo = true;
             }
@@ -351,7 +351,7 @@ namespace RedJ
                 doUndo = false;
                 undoPosition++;
                 codeTextBox.Text = undoStack[undoPosition];
-                codeTextBox.SelectionStart = undoStack1[undoPosition];
+                codeTextBox.SelectionStart = undoSelectionStack[undoPosition];
                 DoSyntaxHightlighting(false);
                 doUndo = true;
             }

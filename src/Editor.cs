@@ -12,7 +12,7 @@ namespace RedJ
         private bool firstload = true;
         private const int maxUndoStackSize = 64;
         private List<string> undoStack = new List<string>();
-        private List<int> undoStack1 = new List<int>();
+        private List<int> undoSelectionStack = new List<int>();
         private int undoPosition;
         private bool doUndo = true;
 
