@@ -321,10 +321,10 @@ namespace RedJ
 
                 string text = codeTextBox.Text;
 
-                foreach (var match in regex.Matches(text.Substring(start, end - start)))
+                foreach (System.Text.RegularExpressions.Match match in regex.Matches(text.Substring(start, end - start)))
                 {
-                    codeTextBox.SelectionStart = start + ((System.Text.RegularExpressions.Match)match).Index;
-                    codeTextBox.SelectionLength = ((System.Text.RegularExpressions.Match)match).Length;
+                    codeTextBox.SelectionStart = start + match.Index;
+                    codeTextBox.SelectionLength = match.Length;
                     codeTextBox.SelectionColor = kv.Value;
                 }
             }
